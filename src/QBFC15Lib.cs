@@ -629,4 +629,347 @@ namespace QBFC15Lib
 		roeContinue,
 		roeRollback,
 	}
+	
+	/// <summary>
+	/// The base of the request, response and value interfaces.
+	/// </summary>
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("CD9047A6-B181-48A6-BE5C-67B63D8E4BD0")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IQBBase
+	{
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("E660014C-9853-4A77-B098-DF8F47586A2E")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IBasicPropertyType
+	{
+		/// <summary>
+		/// Gives the value as text; AccountType and ColType are read this way, as no enum here holds them.
+		/// </summary>
+		[System.Runtime.InteropServices.DispId(4)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetAsString();
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("62D74629-CC22-457B-A521-104E185EA69E")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IQBIntType : QBFC15Lib.IBasicPropertyType
+	{
+		[System.Runtime.InteropServices.DispId(6)]
+		int GetValue();
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("EA53E1B2-4FA7-40B1-886E-5550A3798A48")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IQBStringType : QBFC15Lib.IBasicPropertyType
+	{
+		[System.Runtime.InteropServices.DispId(6)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetValue();
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("EA84CFC8-6DDE-4F9B-8E9E-46965C8680B7")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IQBENColTypeType : QBFC15Lib.IBasicPropertyType
+	{
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("F1480964-2EDA-4633-9B72-08B0976E349E")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IQBENAccountTypeType : QBFC15Lib.IBasicPropertyType
+	{
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("8CF1954B-39A7-4FD7-BD8E-7F88F3A532CB")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IQBENGeneralSummaryReportTypeType : QBFC15Lib.IBasicPropertyType
+	{
+		[System.Runtime.InteropServices.DispId(5)]
+		void SetValue(QBFC15Lib.ENGeneralSummaryReportType val);
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("2DA23D18-0C44-468D-8EDC-86CC1E68EA56")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IQBENReportBasisType : QBFC15Lib.IBasicPropertyType
+	{
+		[System.Runtime.InteropServices.DispId(5)]
+		void SetValue(QBFC15Lib.ENReportBasis val);
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("1A281D1A-17E5-4747-A07F-A076F182D542")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IQBENReportDetailLevelFilterType : QBFC15Lib.IBasicPropertyType
+	{
+		[System.Runtime.InteropServices.DispId(5)]
+		void SetValue(QBFC15Lib.ENReportDetailLevelFilter val);
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("5C1918E6-C108-45E2-8D46-AD55BEC631C8")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IQBENIncludeAccountsType : QBFC15Lib.IBasicPropertyType
+	{
+		[System.Runtime.InteropServices.DispId(5)]
+		void SetValue(QBFC15Lib.ENIncludeAccounts val);
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("E8C47E2B-B3DC-4E9A-87C1-DE910B273637")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IQBDateType : QBFC15Lib.IBasicPropertyType
+	{
+		[System.Runtime.InteropServices.DispId(5)]
+		void SetValue(System.DateTime val);
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("F7F0C184-36B0-4FB3-A3C0-624DEA472846")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IHostQuery : QBFC15Lib.IQBBase
+	{
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("3ED6194E-98C9-4765-835C-7789FA71762A")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IGeneralDetailReportQuery : QBFC15Lib.IQBBase
+	{
+		[System.Runtime.InteropServices.DispId(4)]
+		QBFC15Lib.IORReportPeriod ORReportPeriod
+		{
+			[System.Runtime.InteropServices.DispId(4)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+		
+		[System.Runtime.InteropServices.DispId(5)]
+		QBFC15Lib.IReportAccountFilter ReportAccountFilter
+		{
+			[System.Runtime.InteropServices.DispId(5)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+		
+		[System.Runtime.InteropServices.DispId(6)]
+		QBFC15Lib.IQBENReportBasisType ReportBasis
+		{
+			[System.Runtime.InteropServices.DispId(6)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+		
+		[System.Runtime.InteropServices.DispId(7)]
+		QBFC15Lib.IQBENReportDetailLevelFilterType ReportDetailLevelFilter
+		{
+			[System.Runtime.InteropServices.DispId(7)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+		
+		[System.Runtime.InteropServices.DispId(8)]
+		QBFC15Lib.IQBENIncludeAccountsType IncludeAccounts
+		{
+			[System.Runtime.InteropServices.DispId(8)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+		
+		[System.Runtime.InteropServices.DispId(9)]
+		QBFC15Lib.IENIncludeColumnList IncludeColumnList
+		{
+			[System.Runtime.InteropServices.DispId(9)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("B09DA11D-6119-42AF-8444-5BD82811645C")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IReportAccountFilter : QBFC15Lib.IQBBase
+	{
+		[System.Runtime.InteropServices.DispId(4)]
+		QBFC15Lib.IORReportAccountFilter ORReportAccountFilter
+		{
+			[System.Runtime.InteropServices.DispId(4)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("B580AEA3-47A9-4EAC-890E-F782EABA5C93")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IReportPeriod : QBFC15Lib.IQBBase
+	{
+		[System.Runtime.InteropServices.DispId(4)]
+		QBFC15Lib.IQBDateType FromReportDate
+		{
+			[System.Runtime.InteropServices.DispId(4)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+		
+		[System.Runtime.InteropServices.DispId(5)]
+		QBFC15Lib.IQBDateType ToReportDate
+		{
+			[System.Runtime.InteropServices.DispId(5)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("C223E258-4325-41B1-B36D-5CBEDA075042")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IResponseList : QBFC15Lib.IQBBase
+	{
+		[System.Runtime.InteropServices.DispId(4)]
+		int Count
+		{
+			[System.Runtime.InteropServices.DispId(4)]
+			get;
+		}
+		
+		[System.Runtime.InteropServices.DispId(5)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		QBFC15Lib.IResponse GetAt(int index);
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("647992AF-C868-4C01-8471-A90ECE725615")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IResponse : QBFC15Lib.IQBBase
+	{
+		[System.Runtime.InteropServices.DispId(4)]
+		int StatusCode
+		{
+			[System.Runtime.InteropServices.DispId(4)]
+			get;
+		}
+		
+		[System.Runtime.InteropServices.DispId(5)]
+		string StatusMessage
+		{
+			[System.Runtime.InteropServices.DispId(5)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+			get;
+		}
+		
+		/// <summary>
+		/// An IHostRet, IAccountRetList or IReportRet, as the request asked; null when the request failed.
+		/// </summary>
+		[System.Runtime.InteropServices.DispId(6)]
+		QBFC15Lib.IQBBase Detail
+		{
+			[System.Runtime.InteropServices.DispId(6)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+		
+		/// <summary>
+		/// How many items Detail holds, since IAccountRetList has no Count.
+		/// </summary>
+		[System.Runtime.InteropServices.DispId(7)]
+		int retCount
+		{
+			[System.Runtime.InteropServices.DispId(7)]
+			get;
+		}
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("905B70F5-B2DE-431D-A68C-BD1D29B2EF24")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface ISubtotalRow : QBFC15Lib.IQBBase
+	{
+		[System.Runtime.InteropServices.DispId(5)]
+		QBFC15Lib.IColDataList ColDataList
+		{
+			[System.Runtime.InteropServices.DispId(5)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("77DEABFA-38E3-4FAE-AB1A-E14878DFC872")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface ITotalRow : QBFC15Lib.IQBBase
+	{
+		[System.Runtime.InteropServices.DispId(5)]
+		QBFC15Lib.IColDataList ColDataList
+		{
+			[System.Runtime.InteropServices.DispId(5)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("B8414CC3-E61E-492F-B317-726D16A86DC6")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IReportRet : QBFC15Lib.IQBBase
+	{
+		/// <summary>
+		/// Bounds the index of ReportData.ORReportDataList.
+		/// </summary>
+		[System.Runtime.InteropServices.DispId(4)]
+		QBFC15Lib.IQBIntType NumRows
+		{
+			[System.Runtime.InteropServices.DispId(4)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+		
+		/// <summary>
+		/// Bounds the index of ColDescList.
+		/// </summary>
+		[System.Runtime.InteropServices.DispId(5)]
+		QBFC15Lib.IQBIntType NumColumns
+		{
+			[System.Runtime.InteropServices.DispId(5)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+		
+		[System.Runtime.InteropServices.DispId(6)]
+		QBFC15Lib.IColDescList ColDescList
+		{
+			[System.Runtime.InteropServices.DispId(6)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+		
+		[System.Runtime.InteropServices.DispId(7)]
+		QBFC15Lib.IReportData ReportData
+		{
+			[System.Runtime.InteropServices.DispId(7)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+	}
+	
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("EA400F65-7907-4705-BC79-AE8CC83B2DAA")]
+	[System.Runtime.InteropServices.TypeIdentifier]
+	public interface IReportData : QBFC15Lib.IQBBase
+	{
+		[System.Runtime.InteropServices.DispId(4)]
+		QBFC15Lib.IORReportDataList ORReportDataList
+		{
+			[System.Runtime.InteropServices.DispId(4)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			get;
+		}
+	}
 }
