@@ -2,6 +2,8 @@
 // nothing: BeginSession loads a company file in the shape of stubs/company.xml (Account elements with
 // FullName, AccountType and other fields; Transaction elements with Date, Account, Amount and other
 // fields), and DoRequests answers each request of the set from it, as XML read by StubResponse.
+using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -55,18 +57,16 @@ namespace QBFC15Lib
 			return new XElement("Response", new XAttribute("statusCode", 0), new XAttribute("statusMessage", "Status OK"), new XAttribute("retCount", detail.Length), detail);
 		}
 
-		static XElement[] AccountRets(XElement rq, System.Collections.Generic.IEnumerable<XElement> accounts)
+		static XElement[] AccountRets(XElement rq, IEnumerable<XElement> accounts)
 		{
 			var fields = rq.Descendants("IncludeRetElement").Select(f => f.Value).ToList();
 			return accounts.Select(a => new XElement("AccountRet", a.Elements().Where(f => fields.Count == 0 || fields.Contains(f.Name.LocalName)))).ToArray();
 		}
 
 		/// <summary>
-		/// A summary report has the columns Account and Amount and a data row for each account in use;
-		/// a detail report has the included columns, and a data row for each transaction and a subtotal
-		/// row for each account as its detail level keeps them. Both end with a total row.
+		/// A summary report is read as a detail report of columns Account and Amount whose subtotals are data rows.
 		/// </summary>
-		XElement Report(XElement rq, System.Collections.Generic.IEnumerable<XElement> accounts)
+		XElement Report(XElement rq, IEnumerable<XElement> accounts)
 		{
 			bool summary = rq.Name == "GeneralSummaryReportQueryRq";
 			var fields = summary ? new[] { "Account", "Amount" } : rq.Descendants("IncludeColumn").Select(c => c.Value.Substring("ic".Length)).ToArray();
@@ -74,26 +74,26 @@ namespace QBFC15Lib
 			string from = rq.Descendants("FromReportDate").FirstOrDefault()?.Value, to = rq.Descendants("ToReportDate").FirstOrDefault()?.Value;
 			var inPeriod = company.Elements("Transaction").Where(t => (string.IsNullOrEmpty(from) || string.CompareOrdinal((string)t.Element("Date"), from) >= 0)
 				&& (string.IsNullOrEmpty(to) || string.CompareOrdinal((string)t.Element("Date"), to) <= 0)).ToList();
-			XElement Row(string kind, System.Collections.Generic.IEnumerable<string> values) =>
+			XElement Row(string kind, IEnumerable<string> values) =>
 				new XElement(kind, values.Select((v, i) => v == null ? null : new XElement("ColData", new XAttribute("colID", i + 1), new XAttribute("value", v))));
-			System.Collections.Generic.IEnumerable<string> Sum(string name, decimal sum) =>
-				fields.Select(f => f == "Account" ? name : f == "Amount" ? sum.ToString(System.Globalization.CultureInfo.InvariantCulture) : null);
-			var rows = new System.Collections.Generic.List<XElement>();
+			IEnumerable<string> Subtotal(string name, decimal sum) =>
+				fields.Select(f => f == "Account" ? name : f == "Amount" ? sum.ToString(CultureInfo.InvariantCulture) : null);
+			var rows = new List<XElement>();
 			decimal total = 0;
 			foreach (var account in accounts)
 			{
 				var transactions = inPeriod.Where(t => (string)t.Element("Account") == Name(account)).ToList();
 				if (transactions.Count == 0 && (string)rq.Element("IncludeAccounts") != nameof(QBFC15Lib.ENIncludeAccounts.iaAll))
 					continue;
-				decimal sum = transactions.Sum(t => decimal.Parse((string)t.Element("Amount"), System.Globalization.CultureInfo.InvariantCulture));
+				decimal sum = transactions.Sum(t => decimal.Parse((string)t.Element("Amount"), CultureInfo.InvariantCulture));
 				total += sum;
 				if (level != nameof(QBFC15Lib.ENReportDetailLevelFilter.rdlfSummaryOnly))
 					rows.AddRange(transactions.Select(t => Row("DataRow", fields.Select(f => (string)t.Element(f)))));
 				if (level != nameof(QBFC15Lib.ENReportDetailLevelFilter.rdlfAllExceptSummary))
-					rows.Add(Row(summary ? "DataRow" : "SubtotalRow", Sum(Name(account), sum)));
+					rows.Add(Row(summary ? "DataRow" : "SubtotalRow", Subtotal(Name(account), sum)));
 			}
 			if (level != nameof(QBFC15Lib.ENReportDetailLevelFilter.rdlfAllExceptSummary))
-				rows.Add(Row("TotalRow", Sum("Total", total)));
+				rows.Add(Row("TotalRow", Subtotal("Total", total)));
 			return new XElement("ReportRet", new XElement("NumRows", rows.Count), new XElement("NumColumns", fields.Length),
 				fields.Select((f, i) => new XElement("ColDesc", new XAttribute("colID", i + 1), new XAttribute("ColType", f is "Date" or "Amount" ? f : "Text"))),
 				new XElement("ReportData", rows));
