@@ -12,6 +12,8 @@ public class EnumValueTests
 		Assert.Equal(1, (int)QBFC15Lib.ENRqOnError.roeContinue);
 		Assert.Equal(1, (int)QBFC15Lib.ENIncludeAccounts.iaInUse);
 		Assert.Equal(-1, (int)QBFC15Lib.ENORReportData.orrdNA);
+		Assert.Equal(7, (int)QBFC15Lib.ENGeneralSummaryReportType.gsrtIncomeTaxSummary);
+		Assert.Equal(9, (int)QBFC15Lib.ENGeneralSummaryReportType.gsrtInventoryStockStatusByVendor);
 		Assert.Equal(27, (int)QBFC15Lib.ENGeneralSummaryReportType.gsrtTrialBalance);
 	}
 }
